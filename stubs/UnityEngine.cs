@@ -50,12 +50,11 @@ public class MonoBehaviour : Component
     public static void print(object message) => Console.WriteLine(message);
     public static void Destroy(GameObject obj) => SceneManager.objects.Remove(obj);
 
-    public static Transform Instantiate(Transform original, Vector3 position, Quaternion rotation)
+    public static void Instantiate(Transform original, Vector3 position, Quaternion rotation)
     {
         var copy = new GameObject(original.tag, original.gameObject.components.Select(c => c.Copy()).ToArray());
         (copy.transform.position, copy.transform.rotation) = (position, rotation);
         SceneManager.Add(copy);
-        return copy.transform;
     }
 }
 
